@@ -225,4 +225,135 @@ namespace GetFileBankSap.GetBankDocument {
             "cRequest", ReplyAction="*")]
         System.Threading.Tasks.Task<CreateDocResponse> CreateDocAsync(CreateDocRequest request);
     }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CreateRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_", Order=0)]
+        public ZBO_GetDocumentFilePaymentFile_ViewCreateRequestMessage_sync ZBO_GetDocumentFilePaymentFile_ViewCreateRequest_sync;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CreateResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_", Order=0)]
+        public ZBO_GetDocumentFilePaymentFile_ViewCreateConfirmationMessage_sync ZBO_GetDocumentFilePaymentFile_ViewCreateConfirmation_sync;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    public class ZBO_GetDocumentFilePaymentFile_ViewCreateRequestMessage_sync {
+        
+        public ZBO_GetDocumentFilePaymentFile_View ZBO_GetDocumentFilePaymentFile_View;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    public class ZBO_GetDocumentFilePaymentFile_ViewCreateConfirmationMessage_sync {
+        
+        public ZBO_GetDocumentFilePaymentFile_View ZBO_GetDocumentFilePaymentFile_View;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class UpdateRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_", Order=0)]
+        public ZBO_GetDocumentFilePaymentFile_ViewUpdateRequestMessage_sync ZBO_GetDocumentFilePaymentFile_ViewUpdateRequest_sync;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class UpdateResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_", Order=0)]
+        public ZBO_GetDocumentFilePaymentFile_ViewUpdateConfirmationMessage_sync ZBO_GetDocumentFilePaymentFile_ViewUpdateConfirmation_sync;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    public class ZBO_GetDocumentFilePaymentFile_ViewUpdateRequestMessage_sync {
+        
+        public ZBO_GetDocumentFilePaymentFile_View ZBO_GetDocumentFilePaymentFile_View;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    public class ZBO_GetDocumentFilePaymentFile_ViewUpdateConfirmationMessage_sync {
+        
+        public ZBO_GetDocumentFilePaymentFile_View ZBO_GetDocumentFilePaymentFile_View;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CreateDocRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_", Order=0)]
+        public ZBO_GetDocumentFilePaymentFile_ViewCreateDocCreateDocRequest_syncMessage ZBO_GetDocumentFilePaymentFile_ViewCreateDocCreateDocRequest_sync;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CreateDocResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_", Order=0)]
+        public ZBO_GetDocumentFilePaymentFile_ViewCreateDocCreateDocConfirmationMessage_sync ZBO_GetDocumentFilePaymentFile_ViewCreateDocCreateDocConfirmation_sync;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    public class ZBO_GetDocumentFilePaymentFile_ViewCreateDocCreateDocRequest_syncMessage {
+        
+        public ZBO_GetDocumentFilePaymentFile_View ZBO_GetDocumentFilePaymentFile_View;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    public class ZBO_GetDocumentFilePaymentFile_ViewCreateDocCreateDocConfirmationMessage_sync {
+        
+        public ZBO_GetDocumentFilePaymentFile_View ZBO_GetDocumentFilePaymentFile_View;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://0005031683-one-off.sap.com/Y95U890AY_")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    public class ZBO_GetDocumentFilePaymentFile_View {
+        
+        public string SAP_UUID;
+        
+        public string FileName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] FileContent;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://sap.com/xi/AP/Common/Global")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    public class StandardFaultMessage {
+        
+        public ExchangeFaultData standard;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://sap.com/xi/AP/Common/Global")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    public class ExchangeFaultData {
+        
+        public string faultText;
+    }
 }
